@@ -20,5 +20,20 @@ namespace ELVABEX.Web.Models.Tests
             Assert.Equal("patroller", login.UserName);
             Assert.Equal("secret", login.Password);
         }
+
+        [Fact]
+        public void ChangePasswordNeedsAllThreeAndCredentialsNeedNoBranchOrClient()
+        {
+            ModelStateDictionary modelState;
+            Form.Post<ChangePassword>(out modelState);
+            Assert.Equal(new[] { "ConfirmPassord", "NewPassord", "OldPassord" },
+                modelState.Where(field => field.Value.Errors.Any()).Select(field => field.Key).OrderBy(key => key));
+
+            credModel cred = Form.Post<credModel>(out modelState, "Username", "fo1", "Password", "secret",
+                "RoleName", "Admin", "AccessTypeName", "Web", "RegionName", "West");
+            Assert.True(modelState.IsValid);
+            Assert.Equal("West", cred.RegionName);
+            Assert.Null(cred.BranchName);
+        }
     }
 }
